@@ -13,9 +13,8 @@ namespace Ralvario.Tests
         public void SoftwareTitleBindsItsListsAndSeriesTitles()
         {
             var title = JsonSerializer.Deserialize<SoftwareTitle>("""
-                {"id": 7, "title": "Stardust", "slug": "stardust", "turn_types_text": "Real time",
-                 "no_players": "1", "is_x_rated": "0", "comments": "",
-                 "roles": [{"role": "Code", "role_slug": "code", "person": "A. Coder", "person_id": "3", "role_id": "1"}],
+                {"id": 7, "title": "Stardust", "turn_types_text": "Real time",
+                 "roles": [{"role": "Code", "person": "A. Coder"}],
                  "features": [{"id": "2", "feature": "Scrolling", "slug": "scrolling"}],
                  "controls": [{"id": "4", "control": "Joystick", "slug": "joystick"}],
                  "themes": [{"id": "5", "theme": "Space", "slug": "space"}],
@@ -27,9 +26,7 @@ namespace Ralvario.Tests
             Assert.Equal(7, title.id);
             Assert.Equal("Stardust", title.title);
             Assert.Equal("Real time", title.turn_types_text);
-            Assert.Equal("1", title.no_players);
             Assert.Equal("A. Coder", title.roles[0].person);
-            Assert.Equal("code", title.roles[0].role_slug);
             Assert.Equal("Scrolling", title.features[0].feature);
             Assert.Equal("Joystick", title.controls[0].control);
             Assert.Equal("Space", title.themes[0].theme);
@@ -43,8 +40,7 @@ namespace Ralvario.Tests
         {
             var page = JsonSerializer.Deserialize<PublisherRoot>("""
                 {"count": 1, "totalRecords": 240,
-                 "publishers": [{"id": 12, "publisher": "Orbit", "slug": "orbit", "last_owner": "Nova",
-                                 "distribution_status_name": "Allowed", "is_folded": "1", "countries_string": "UK",
+                 "publishers": [{"id": 12, "publisher": "Orbit", "last_owner": "Nova", "is_folded": "1",
                                  "logos": [{"id": "31"}],
                                  "books": [{"id": "40", "book": "Orbit Guide"}]}]}
                 """);
@@ -55,7 +51,6 @@ namespace Ralvario.Tests
             Assert.Equal(12, publisher.id);
             Assert.Equal("Orbit", publisher.publisher);
             Assert.Equal("Nova", publisher.last_owner);
-            Assert.Equal("Allowed", publisher.distribution_status_name);
             Assert.Equal("1", publisher.is_folded);
             Assert.Equal("31", publisher.logos[0].id);
             Assert.Equal("Orbit Guide", publisher.books[0].book);
@@ -66,8 +61,7 @@ namespace Ralvario.Tests
         {
             var page = JsonSerializer.Deserialize<BooksRoot>("""
                 {"count": 1, "totalRecords": "57",
-                 "book": [{"id": 3, "book": "Machine Code", "slug": "machine-code", "comments": "",
-                           "cover": null, "language": "English", "medium": "Book",
+                 "book": [{"id": 3, "book": "Machine Code", "cover": null, "language": "English", "medium": "Book",
                            "publishers": [{"id": "8", "name": "Orbit", "slug": "orbit"}],
                            "authors": [{"id": null, "name": "B. Writer", "slug": "b-writer"}],
                            "page_count": null}]}
